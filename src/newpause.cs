@@ -30,12 +30,10 @@ public class newpause : MonoBehaviour {
 		
 	}
 
-	/// <summary>
-	/// Time.timeScale is left as is, and it carries over into the reloaded scene.
-	/// </summary>
 	public void Restartbtn()
 	{
 		loadingimg.SetActive (true); //Shows the loading image.
+		Time.timeScale = 1; //Unfreezes the reloaded level.
 		SceneManager.LoadScene(Application.loadedLevel); //Restarts the level.
 		
 	}

@@ -35,9 +35,11 @@ public class JobTests
 	[Fact]
 	public void Restart()
 	{
+		pause.pausebtn();
 		pause.Restartbtn();
 		Assert.True(pause.loadingimg.activeSelf);
 		Assert.Equal(1, Application.loadedLevel);
+		Assert.Equal(1, Time.timeScale);
 	}
 
 	[Fact]
