@@ -41,6 +41,7 @@ public class newpause : MonoBehaviour {
 	public void menu()
 	{
 		loadingimg.SetActive (true); //Shows the loading image.
+		Time.timeScale = 1; //Unfreezes the main menu.
 		// The scene named MainMenu must be listed in the build settings to load.
 		Application.LoadLevel("MainMenu"); //Loads the main menu.
 		

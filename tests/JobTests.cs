@@ -45,8 +45,10 @@ public class JobTests
 	[Fact]
 	public void Menu()
 	{
+		pause.pausebtn();
 		pause.menu();
 		Assert.True(pause.loadingimg.activeSelf);
 		Assert.Equal(0, Application.loadedLevel);
+		Assert.Equal(1, Time.timeScale);
 	}
 }
