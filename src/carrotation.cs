@@ -12,6 +12,6 @@ public class carrotation : MonoBehaviour
 	void Update ()
     {
         //Rotates the object around its vertical axis.
-        transform.Rotate(0, 1 * movingspeed, 0);
+        transform.Rotate(0, movingspeed, 0);
     }
 }
